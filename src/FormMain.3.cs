@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Aspose.Email.Storage.Pst;
 using System.IO;
 using Aspose.Email;
-using Aspose.Email.Tools.Converters;
 using Aspose.Email.Mapi;
 using System.Diagnostics;
 using System.Timers;
@@ -236,7 +235,7 @@ namespace ZentaZa
                 }
                 else if (cmbContact.Text == "Pager")
                 {
-                    txtbContact.Text = prmCon;
+                    txtbContact.Text = pgrCon;
                 }
                 else if (cmbContact.Text == "Home")
                 {

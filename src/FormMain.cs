@@ -60,6 +60,10 @@ namespace ZentaZa
 
         PersonalStorage myOst;
 
+        MapiMessage mapiMessage;
+        MapiContact mapiContact;
+        MapiCalendar mapiCalendar;
+
         [DllImport("user32.dll")]
         private static extern IntPtr GetSystemMenu(IntPtr hWnd, bool bRevert);
 
@@ -410,7 +414,7 @@ namespace ZentaZa
             List<string> lstTemp = new List<string>();
             List<TreeNode> sacnFiles = new List<TreeNode>();
 
-            foreach (string file in globalVarIGN.ostFiles)
+            foreach (string file in globalVarIGN.ostFiles.Select(f => f.Replace("/", "\\")))
             {
                 System.Windows.Forms.Application.DoEvents();
                 bool check = false;

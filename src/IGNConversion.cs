@@ -1962,6 +1962,7 @@ namespace ZentaZa
             }
             savePath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\";
             string destPath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\";
+            string vcfPath = null;
 
             foreach (string single_file in globalVarIGN.lstOstpath)
             {
@@ -1992,9 +1993,7 @@ namespace ZentaZa
                     getfileName = getfileName.Substring(0, getfileName.LastIndexOf("."));
                     globalVarIGN.strCurfile = getfileName + ".ost";
                     Directory.CreateDirectory(savePath + getfileName);
-                    // savePath is extended with each source file name and never reset. A second
-                    // source file's folder therefore nests inside the first one's.
-                    savePath = savePath + getfileName + "\\";
+                    vcfPath = savePath + getfileName + "\\";
                     //Source Ost or Pst
                     myOst = PersonalStorage.FromFile(single_file);
                 }
@@ -2008,12 +2007,12 @@ namespace ZentaZa
                         {
                             if (!single_file.Contains("/NON_IPM_SUBTREE"))
                             {
-                                subsaveIntoVcf(folderInfoCollection, single_file, savePath, myOst);
+                                subsaveIntoVcf(folderInfoCollection, single_file, vcfPath, myOst);
                             }
                         }
                         else
                         {
-                            subsaveIntoVcf(folderInfoCollection, single_file, savePath, myOst);
+                            subsaveIntoVcf(folderInfoCollection, single_file, vcfPath, myOst);
 
                         }
                     }
