@@ -9,5 +9,11 @@ namespace ZentaZa
         {
             InitializeComponent();
         }
+
+        // A blocked copy does not go on: closing this notice ends the program.
+        private void FormBlocked_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Environment.Exit(0);
+        }
     }
 }

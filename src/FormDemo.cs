@@ -9,5 +9,18 @@ namespace ZentaZa
         {
             InitializeComponent();
         }
+
+        private void btnBuyNow_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start("https://www.vendor.example/product/buy-ost.html");
+            }
+            catch
+            {
+
+            }
+            this.Close();
+        }
     }
 }
