@@ -781,6 +781,8 @@ namespace ZentaZa
             this.timer6.Start();
             FormActivate formActivate = new FormActivate();
             formActivate.ShowDialog();
+            // Mono raises no Activated when the dialog closes; unlock the window as Windows does then.
+            FormMain_Activated(null, null);
         }
 
         private void timer1_Tick(object sender, EventArgs e)

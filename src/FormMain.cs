@@ -294,6 +294,8 @@ namespace ZentaZa
                     timer7.Start();
                     FormExport fe = new FormExport();
                     fe.ShowDialog();
+                    // Mono raises no Activated when the dialog closes; unlock the window as Windows does then.
+                    FormMain_Activated(null, null);
                 }
             }
         }

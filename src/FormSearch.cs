@@ -73,7 +73,7 @@ namespace ZentaZa
             {
                 foreach (string file in Directory.GetFiles(folder, "*.ost"))
                 {
-                    lstFiles.Items.Add(file, true);
+                    lstFiles.SetItemChecked(lstFiles.Items.Add(file), true);
                 }
                 foreach (string directory in Directory.GetDirectories(folder))
                 {
