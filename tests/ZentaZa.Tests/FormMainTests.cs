@@ -99,7 +99,8 @@ namespace ZentaZa.Tests
         }
 
         // Runs the body on an STA thread with the main window shown. Message boxes are answered with
-        // `answer` and their text kept in `messages`; folder dialogs choose `folder`.
+        // `answer` and their text kept in `messages`; folder dialogs choose `folder`; other dialogs are
+        // closed and their class names kept in `messages`.
         private void Run(Action body, DialogResult answer = DialogResult.Yes, string folder = null)
         {
             Exception error = null;
@@ -125,6 +126,11 @@ namespace ZentaZa.Tests
                                     dialog.SelectedPath = folder;
                                     open.DialogResult = DialogResult.OK;
                                 }
+                                else if (open.Modal)
+                                {
+                                    messages.Add(open.GetType().Name);
+                                    open.Close();
+                                }
                             }
                         };
                         timer.Start();
@@ -139,6 +145,7 @@ namespace ZentaZa.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
             Assert.True(thread.Join(120000), "the main window did not finish");
             if (error != null)
@@ -320,6 +327,81 @@ namespace ZentaZa.Tests
                 Assert.Empty(Get<TreeView>("fldrList").Nodes);
                 Assert.Empty(Get<TreeView>("hideTree").Nodes);
             });
+        }
+
+        [Fact]
+        public void NextListsTheCheckedFolders_AfterTheDemoNotice()
+        {
+            string file = Store("a.ost", "<store>" + Mails + Others + "</store>");
+            Run(() =>
+            {
+                Add(file);
+                messages.Clear();
+                All(Get<TreeView>("fldrList").Nodes).First(n => n.Text.StartsWith("Contacts")).Checked = false;
+                Call("btnExport_Click");
+                Assert.Equal(new[] { "FormDemo", "FormExport" }, messages);
+                Assert.Equal(new[] { file.Replace("/", "\\"), "/Calendar", "/Inbox", "/Inbox/Archive", "/Inbox/Projects" }, globalVarIGN.lstOstpath);
+            });
+        }
+
+        [Fact]
+        public void ExportFormRunsTheChosenFormat_ShowingProgressUntilDone()
+        {
+            string file = Store("a.ost", "<store>" + Mails + "</store>");
+            globalVarIGN.lstOstpath = new List<string> { file.Replace("/", "\\"), "/Inbox" };
+            Run(() =>
+            {
+                using (FormExport export = new FormExport())
+                {
+                    export.Show();
+                    ((ComboBox)typeof(FormExport).GetField("cmbOutput", Private).GetValue(export)).Text = "MBOX";
+                    ((TextBox)typeof(FormExport).GetField("txtbDestination", Private).GetValue(export)).Text = dir;
+                    typeof(FormExport).GetMethod("btnConvert_Click", Private).Invoke(export, new object[] { null, null });
+                    Assert.True(globalVarIGN.pgogressVisible);
+                    while (globalVarIGN.pgogressVisible)
+                    {
+                        Application.DoEvents();
+                    }
+                    Assert.Equal("Total Items : 3", ((Label)typeof(FormExport).GetField("lblTotalmail", Private).GetValue(export)).Text);
+                }
+            });
+            Assert.Equal("Export completed. The output is saved in:\n" + globalVarIGN.savePath, messages.Single());
+            Assert.Single(Directory.GetFiles(dir, "Inbox.mbox", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void AboutPanelShowsTheDemoLicence_AndOkClosesIt()
+        {
+            Run(() =>
+            {
+                Call("btnAbout_Click");
+                Panel about = Get<Panel>("pnlAbout");
+                while (about.Height != 191)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Equal("Please Purchase a License", Get<Label>("lblPurchase").Text);
+                Assert.EndsWith(" (Demo)", Get<Label>("lblVersion").Text);
+                Assert.False(Get<Button>("btnAddFiles").Enabled);
+
+                Call("btnOk_Click");
+                while (about.Visible)
+                {
+                    Application.DoEvents();
+                }
+                Assert.True(Get<Button>("btnAddFiles").Enabled);
+            });
+        }
+
+        [Fact]
+        public void ExitAsksFirst()
+        {
+            Run(() =>
+            {
+                Call("exitToolStripMenuItem_Click");
+                Assert.Equal("Are you sure you want to exit?", messages.Single());
+                Assert.True(form.Visible);
+            }, DialogResult.No);
         }
     }
 }
