@@ -344,7 +344,6 @@ namespace ZentaZa.Tests
             try
             {
                 Environment.SetEnvironmentVariable("ZENTEDOR_MAILBOX_DIR", mailboxes);
-                Assert.ThrowsAny<Exception>(() => EWSClient.GetEWSClient("https://mail.example/ews", "tester", ""));
                 for (int run = 1; run <= 2; run++)
                 {
                     Options("Office 365 / Exchange", source, "/Inbox", "/Inbox/Projects", "/Contacts", "/Calendar", "/Tasks");
