@@ -68,8 +68,7 @@ namespace ZentaZa
 
         private void lnklblChange_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            pnlHeight = 191;
-            timer4.Start();
+            btnOk_Click(null, null);
             // Passes nulls because btnActivate_Click is called as a plain method here.
             btnActivate_Click(null, null);
         }

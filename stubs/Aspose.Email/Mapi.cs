@@ -293,11 +293,20 @@ namespace Aspose.Email.Mapi
         public void Save(string fileName, ContactSaveFormat format)
         {
             StringBuilder card = new StringBuilder("BEGIN:VCARD\r\nVERSION:3.0\r\n");
+            Func<string, string> escape = value => value.Replace("\\", "\\\\").Replace(",", "\\,").Replace(";", "\\;").Replace("\r\n", "\\n").Replace("\n", "\\n");
             Action<string, string> line = (name, value) =>
             {
                 if (value != "")
                 {
-                    card.Append(name + ":" + value.Replace("\\", "\\\\").Replace(",", "\\,").Replace(";", "\\;").Replace("\r\n", "\\n").Replace("\n", "\\n") + "\r\n");
+                    card.Append(name + ":" + escape(value) + "\r\n");
+                }
+            };
+            // The seven ADR parts keep plain ";" between them; the street is the third.
+            Action<string, string> address = (name, value) =>
+            {
+                if (value != "")
+                {
+                    card.Append(name + ":;;" + escape(value) + ";;;;\r\n");
                 }
             };
             line("FN", NameInfo.DisplayName);
@@ -309,9 +318,9 @@ namespace Aspose.Email.Mapi
             line("TEL;TYPE=HOME,VOICE", Telephones.HomeTelephoneNumber);
             line("TEL;TYPE=CELL", Telephones.MobileTelephoneNumber);
             line("TEL;TYPE=PAGER", Telephones.PagerTelephoneNumber);
-            line("ADR;TYPE=HOME", PhysicalAddresses.HomeAddress.Address == "" ? "" : ";;" + PhysicalAddresses.HomeAddress.Address + ";;;;");
-            line("ADR;TYPE=WORK", PhysicalAddresses.WorkAddress.Address == "" ? "" : ";;" + PhysicalAddresses.WorkAddress.Address + ";;;;");
-            line("ADR;TYPE=POSTAL", PhysicalAddresses.OtherAddress.Address == "" ? "" : ";;" + PhysicalAddresses.OtherAddress.Address + ";;;;");
+            address("ADR;TYPE=HOME", PhysicalAddresses.HomeAddress.Address);
+            address("ADR;TYPE=WORK", PhysicalAddresses.WorkAddress.Address);
+            address("ADR;TYPE=POSTAL", PhysicalAddresses.OtherAddress.Address);
             line("EMAIL;TYPE=INTERNET", ElectronicAddresses.Email1.EmailAddress);
             line("BDAY", Events.Birthday == DateTime.MinValue ? "" : Events.Birthday.ToString("yyyy-MM-dd"));
             line("X-ANNIVERSARY", Events.WeddingAnniversary == DateTime.MinValue ? "" : Events.WeddingAnniversary.ToString("yyyy-MM-dd"));

@@ -255,7 +255,7 @@ namespace ZentaZa.Tests
         [Fact]
         public void Vcf_OneCardPerContact_EachSourceInItsOwnFolder()
         {
-            Options("VCF", Store("a.ost", F("Contacts", Contact("Anna Berg", "+46 70 555 0103", "anna@example.com"))), "/Contacts",
+            Options("VCF", Store("a.ost", F("Contacts", Contact("Anna Berg", "+46 70 555 0103", "anna@example.com").Replace("</message>", "<HomeAddress>12 Elm Road, Springfield</HomeAddress></message>"))), "/Contacts",
                 Store("b.ost", F("Contacts", Contact("Lars Dahl", "+46 73 555 0203", "lars@example.com"))), "/Contacts");
 
             IGNConversion.saveIntoVcf();
@@ -267,6 +267,7 @@ namespace ZentaZa.Tests
             Assert.Contains("\r\nFN:Anna Berg\r\n", card);
             Assert.Contains("\r\nTEL;TYPE=CELL:+46 70 555 0103\r\n", card);
             Assert.Contains("\r\nEMAIL;TYPE=INTERNET:anna@example.com\r\n", card);
+            Assert.Contains("\r\nADR;TYPE=HOME:;;12 Elm Road\\, Springfield;;;;\r\n", card);
             Assert.EndsWith("END:VCARD\r\n", card);
             Assert.Contains("\r\nFN:Lars Dahl\r\n", File.ReadAllText(cards[1]));
         }

@@ -370,7 +370,7 @@ namespace ZentaZa.Tests
         }
 
         [Fact]
-        public void AboutPanelShowsTheDemoLicence_AndOkClosesIt()
+        public void AboutPanelShowsTheDemoLicence_OkAndChangeCloseIt()
         {
             Run(() =>
             {
@@ -390,6 +390,15 @@ namespace ZentaZa.Tests
                     Application.DoEvents();
                 }
                 Assert.True(Get<Button>("btnAddFiles").Enabled);
+
+                // The change link closes the panel as Ok does, then the activation form (closed by the timer).
+                Call("btnAbout_Click");
+                Call("lnklblChange_LinkClicked");
+                Assert.Equal(new[] { "FormActivate" }, messages);
+                Assert.True(Get<Button>("btnNext").Enabled);
+                Assert.True(Get<ToolStripMenuItem>("fileToolStripMenuItem").Enabled);
+                Assert.True(Get<DataGridView>("dgvMailDetails").Enabled);
+                Assert.Equal("Demo", globalVarIGN.licenseType);
             });
         }
 
