@@ -69,14 +69,14 @@ namespace ZentaZa
                         {
                             break;
                         }
-                        MapiMessageFlags messageFlags = (MapiMessageFlags)(long)messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_FLAGS].GetInt32();
+                        MapiMessageFlags messageFlags = (MapiMessageFlags)(long)(messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_FLAGS]?.GetInt32() ?? 0);
                         MapiProperty property = myOst.ExtractProperty(messageInfoItem.EntryId, MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS_W);
                         string ResentFrom = property != null ? property.GetString() : string.Empty;
                         MapiProperty property1 = messageInfoItem.Properties[MapiPropertyTag.PR_CLIENT_SUBMIT_TIME];
                         DateTime msgSendDateTime = (property1 != null ? property1.GetDateTime() : DateTime.MinValue);
                         MapiProperty property2 = messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_DELIVERY_TIME];
                         DateTime msgReceiveDateTime = (property2 != null ? property2.GetDateTime() : DateTime.MinValue);
-                        long msgSizeKb = messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_SIZE].GetLong() / 1024;
+                        long msgSizeKb = (messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_SIZE]?.GetLong() ?? 0) / 1024;
 
                         // Read + Attachment
                         if ((messageFlags & MapiMessageFlags.MSGFLAG_READ) == MapiMessageFlags.MSGFLAG_READ)
@@ -470,7 +470,11 @@ namespace ZentaZa
             {
                 mapiMessage = myOst.ExtractMessage(dgvMailDetails.Rows[selectedIndex].Cells[8].Value.ToString());
                 myBrowser.ScriptErrorsSuppressed = true;
-                myBrowser.DocumentText = mapiMessage.BodyHtml;
+                // Mail HTML is untrusted: scripts and other active content are removed before it is
+                // shown; its style sheets stay.
+                Ganss.Xss.HtmlSanitizer sanitizer = new Ganss.Xss.HtmlSanitizer();
+                sanitizer.AllowedTags.Add("style");
+                myBrowser.DocumentText = sanitizer.SanitizeDocument(mapiMessage.BodyHtml);
                 attachCollection = mapiMessage.Attachments;
                 attchName = null;
                 if (attachCollection.Count != 0)
@@ -507,9 +511,9 @@ namespace ZentaZa
                 lblDateTime.Text = mapiMessage.DeliveryTime.ToString();
                 lblAttchName.Text = attchName;
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Zentedor OST Converter", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -605,10 +609,12 @@ namespace ZentaZa
                 string edate = mapiCalendar.EndDate.ToString();
                 txtbEndDt.Text = edate.Substring(0, edate.IndexOf(" ") + 0);
                 txtbEndTm.Text = edate.Substring(edate.IndexOf(" ") + 1);
-                lblRecu.Text = mapiCalendar.Recurrence.ClipStart.Date.ToString();
+                lblRecu.Text = mapiCalendar.Recurrence?.ClipStart.Date.ToString();
                 lblCalAttch.Text = attchName;
                 webBrowser2.ScriptErrorsSuppressed = true;
-                webBrowser2.DocumentText = mapiCalendar.BodyHtml;
+                Ganss.Xss.HtmlSanitizer sanitizer = new Ganss.Xss.HtmlSanitizer();
+                sanitizer.AllowedTags.Add("style");
+                webBrowser2.DocumentText = sanitizer.SanitizeDocument(mapiCalendar.BodyHtml);
                 Application.DoEvents();
 
             }
@@ -771,7 +777,10 @@ namespace ZentaZa
             Rectangle rec = obj.ClientRectangle;
             rec.Width--;
             rec.Height--;
-            e.Graphics.DrawRectangle(new Pen(c1), rec);
+            using (Pen pen = new Pen(c1))
+            {
+                e.Graphics.DrawRectangle(pen, rec);
+            }
 
         }
 

@@ -59,7 +59,10 @@ namespace ZentaZa
             BorderRectangle.Width = BorderRectangle.Width - 1;
             BorderRectangle.Height = BorderRectangle.Height - 1;
 
-            e.Graphics.DrawRectangle(new Pen(BorderPainterColor), BorderRectangle);
+            using (Pen BorderPen = new Pen(BorderPainterColor))
+            {
+                e.Graphics.DrawRectangle(BorderPen, BorderRectangle);
+            }
         }
 
         private void btnActNow_Click(object sender, EventArgs e)
@@ -460,8 +463,10 @@ namespace ZentaZa
             pnlHeight = 72;
             timer6.Start();
 
-            FormSearch fsea = new FormSearch();
-            fsea.ShowDialog();
+            using (FormSearch fsea = new FormSearch())
+            {
+                fsea.ShowDialog();
+            }
             // Files are loaded only if the search dialog left at least one path in the shared
             // list.
             if (globalVarIGN.ostFiles.Count > 0)

@@ -553,9 +553,15 @@ namespace ZentaZa
                                 System.Diagnostics.Process.Start("http://www.support-site.example");
                             }
                         }
+                        else
+                        {
+                            MessageBox.Show(filePath + Environment.NewLine + ex.Message, "Zentedor OST Converter", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            pnlFolderadding.Visible = false;
+                        }
                     }
                 }
-                if (fldrList.Nodes.Count > 0)
+                // A file that failed has hidden the panel after its message; no success is shown then.
+                if (fldrList.Nodes.Count > 0 && pnlFolderadding.Visible)
                 {
                     pnlFolderadding.Visible = true;
                     pnlMessage.Visible = true;
@@ -764,8 +770,17 @@ namespace ZentaZa
                         myOst.Dispose();
                     }
 
-                    myOst = Aspose.Email.Storage.Pst.PersonalStorage.FromFile(ostPath);
-                    folderInfoCollection = myOst.RootFolder.GetSubFolders();
+                    try
+                    {
+                        myOst = Aspose.Email.Storage.Pst.PersonalStorage.FromFile(ostPath);
+                        folderInfoCollection = myOst.RootFolder.GetSubFolders();
+                    }
+                    catch (Exception ex)
+                    {
+                        // A moved, deleted or locked file: the folder shows no items.
+                        MessageBox.Show(ostPath + Environment.NewLine + ex.Message, "Zentedor OST Converter", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        folderInfoCollection = null;
+                    }
                     msgNotFound = false;
 
                     if (folderPath == "/IPMRoot")
@@ -775,11 +790,12 @@ namespace ZentaZa
                         progressBar1.Value = 0;
                         lblMailFound.Text = "0 Items Found";
                     }
+                    if (folderInfoCollection != null)
                         folderCheking(folderInfoCollection);
 
                     if (selectedFolderInfo != null)
                     {
-                        if (fullpath.Contains("Contact") == true)
+                        if (folderPath.Contains("Contact") == true)
                         {
                             System.Windows.Forms.Application.DoEvents();
 
@@ -801,7 +817,7 @@ namespace ZentaZa
                             btnStop.Enabled = false;
                             fldrList.Enabled = true;
                         }
-                            else if (fullpath.Contains("Calendar") == true)
+                            else if (folderPath.Contains("Calendar") == true)
                         {
                             System.Windows.Forms.Application.DoEvents();
 

@@ -42,8 +42,8 @@ namespace ZentaZa
         public static MessageInfoCollection messageInfoColl = null;
         public static MailMessage mailMessage = null;
         /// <summary>
-        /// One query builder is reused for every date-filtered folder. The same two sent-date
-        /// bounds are set on it each time.
+        /// The query builder of the last date-filtered folder. Each such folder gets a new one,
+        /// as a builder keeps every bound set on it.
         /// </summary>
         public static PersonalStorageQueryBuilder queryBuilder = new PersonalStorageQueryBuilder();
 
@@ -53,12 +53,12 @@ namespace ZentaZa
             string getfileName;
             Aspose.Email.License License = new Aspose.Email.License();
             License.SetLicense("Aspose.Email.lic");
-            if (!Directory.Exists(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\"))
-            {
-                Directory.CreateDirectory(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\");
-            }
             savePath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\";
-            string destPath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\";
+            if (!Directory.Exists(savePath))
+            {
+                Directory.CreateDirectory(savePath);
+            }
+            string destPath = savePath;
             string pstFileName = null;
             globalVarIGN.intTotalmail = 0;
             FolderInfo folderInfo = null;
@@ -124,6 +124,10 @@ namespace ZentaZa
                     {
                         pstFileName = getfileName;
                         rootFolder = getfileName;
+                        if (pstStorage != null)
+                        {
+                            pstStorage.Dispose();
+                        }
                         pstStorage = PersonalStorage.Create(savePath + pstFileName + ".pst", FileFormatVersion.Unicode);
                     }
                     else
@@ -136,6 +140,10 @@ namespace ZentaZa
                         }
                     }
                     //Source Ost or Pst
+                    if (myPst != null)
+                    {
+                        myPst.Dispose();
+                    }
                     myPst = PersonalStorage.FromFile(single_file);
                 }
                 else
@@ -187,6 +195,7 @@ namespace ZentaZa
         /// </summary>
         public static void subsaveIntoOutlook(FolderInfoCollection folderInfoCollection, string msgPath, FolderInfo inboxFolder, PersonalStorage myOst, PersonalStorage myPst, string savePath, string pstFileName, string rootFolder)
         {
+            PersonalStorage callerPst = myPst;
             foreach (FolderInfo folderInfo in folderInfoCollection)
             {
                 if (globalVarIGN.boolStop)
@@ -345,9 +354,11 @@ namespace ZentaZa
                         try
                         {
                             // Only messages whose sent date falls in the chosen range are fetched.
-                            // Both bounds use the date part only, so the time of day is ignored.
+                            // Both bounds use the date part only, so the time of day is ignored and
+                            // the end day is included.
+                            queryBuilder = new PersonalStorageQueryBuilder();
                             queryBuilder.SentDate.Since(globalVarIGN.datefrom.Date);
-                            queryBuilder.SentDate.Before(globalVarIGN.dateto.Date);
+                            queryBuilder.SentDate.Before(globalVarIGN.dateto.Date.AddDays(1));
                             messageInfoColl = folderInfo.GetContents(queryBuilder.GetQuery());
                             // intTotmail is the folder total shown against intMailcount for
                             // progress. It stays 0 if the query throws.
@@ -355,11 +366,11 @@ namespace ZentaZa
                         }
                         catch
                         {
+                            messageInfoColl = null;
                         }
                         globalVarIGN.readingMessage = false;
-                        // messageInfoColl is a static field, so after a failed query it still
-                        // holds the list from the previous folder. This check only guards against
-                        // the very first failure.
+                        // After a failed query there is no list, and nothing is copied for this
+                        // folder.
                         if (messageInfoColl != null)
                         {
                             foreach (MessageInfo messageInfo in messageInfoColl)
@@ -412,6 +423,12 @@ namespace ZentaZa
                                         pstFileName = currFile[0];
                                         pstFileName = pstFileName + "(" + fileNumber + ")";
                                         fileNumber++;
+                                        // A split file made here is closed before the next one;
+                                        // the caller's file stays open for the later folders.
+                                        if (myPst != callerPst)
+                                        {
+                                            myPst.Dispose();
+                                        }
                                         myPst = PersonalStorage.Create(savePath + pstFileName + ".pst", FileFormatVersion.Unicode);
                                         // The new split file starts empty, so the folder chain for
                                         // the current selection is rebuilt in it before the
@@ -499,15 +516,15 @@ namespace ZentaZa
                                         }
                                     }
                                 }
-                                // A message the target PST rejects is dropped silently. It is
-                                // still counted, so the totals report messages read, not messages
-                                // stored.
+                                // A message the target PST rejects is dropped silently and not
+                                // counted, so the totals report messages stored.
                                 try
                                 {
                                     inboxFolder.AddMessage(mapiMessage);
                                 }
                                 catch
                                 {
+                                    continue;
                                 }
                                 globalVarIGN.intMailcount++;
                                 globalVarIGN.intTotalmail++;
@@ -595,6 +612,10 @@ namespace ZentaZa
                                             pstFileName = currFile[0];
                                             pstFileName = pstFileName + "(" + fileNumber + ")";
                                             fileNumber++;
+                                            if (myPst != callerPst)
+                                            {
+                                                myPst.Dispose();
+                                            }
                                             myPst = PersonalStorage.Create(savePath + pstFileName + ".pst", FileFormatVersion.Unicode);
                                             if (globalVarIGN.boolSprtfile)
                                             {
@@ -683,6 +704,7 @@ namespace ZentaZa
                                     }
                                     catch
                                     {
+                                        continue;
                                     }
                                     globalVarIGN.intMailcount++;
                                     globalVarIGN.intTotalmail++;
@@ -694,6 +716,11 @@ namespace ZentaZa
                         catch
                         {
                         }
+                    }
+                    // The last split file made for this folder is closed.
+                    if (myPst != callerPst)
+                    {
+                        myPst.Dispose();
                     }
                     // totalFolder counts selected folders processed for the current source file.
                     // It is logged as "Total Folders".
@@ -730,12 +757,12 @@ namespace ZentaZa
             Aspose.Email.License License = new Aspose.Email.License();
             License.SetLicense("Aspose.Email.lic");
             globalVarIGN.intTotalmail = 0;
-            if (!Directory.Exists(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")))
-            {
-                Directory.CreateDirectory(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\");
-            }
-            savePath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat+ "\\";
             string destPath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\";
+            savePath = destPath + globalVarIGN.stroutputFormat + "\\";
+            if (!Directory.Exists(savePath))
+            {
+                Directory.CreateDirectory(savePath);
+            }
             string emlPath = null;
 
             foreach (string single_file in globalVarIGN.lstOstpath)
@@ -769,6 +796,10 @@ namespace ZentaZa
                     Directory.CreateDirectory(savePath + getfileName);
                     emlPath = savePath + getfileName + "\\";
                     //Source Ost or Pst
+                    if (myOst != null)
+                    {
+                        myOst.Dispose();
+                    }
                     myOst = PersonalStorage.FromFile(single_file);
                 }
                 else
@@ -834,8 +865,9 @@ namespace ZentaZa
                     globalVarIGN.readingMessage = true;
                     if (globalVarIGN.boolDatefilter)
                     {
+                        queryBuilder = new PersonalStorageQueryBuilder();
                         queryBuilder.SentDate.Since(globalVarIGN.datefrom.Date);
-                        queryBuilder.SentDate.Before(globalVarIGN.dateto.Date);
+                        queryBuilder.SentDate.Before(globalVarIGN.dateto.Date.AddDays(1));
                         messageInfoColl = folderInfo.GetContents(queryBuilder.GetQuery());
 
                         globalVarIGN.readingMessage = false;
@@ -1023,12 +1055,12 @@ namespace ZentaZa
             Aspose.Email.License License = new Aspose.Email.License();
             License.SetLicense("Aspose.Email.lic");
             globalVarIGN.intTotalmail = 0;
-            if (!Directory.Exists(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")))
-            {
-                Directory.CreateDirectory(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat+ "\\");
-            }
-            savePath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\";
             string destPath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\";
+            savePath = destPath + globalVarIGN.stroutputFormat + "\\";
+            if (!Directory.Exists(savePath))
+            {
+                Directory.CreateDirectory(savePath);
+            }
             string msgPath = null;
 
             foreach (string single_file in globalVarIGN.lstOstpath)
@@ -1062,6 +1094,10 @@ namespace ZentaZa
                     Directory.CreateDirectory(savePath + getfileName);
                     msgPath = savePath + getfileName + "\\";
                     //Source Ost or Pst
+                    if (myOst != null)
+                    {
+                        myOst.Dispose();
+                    }
                     myOst = PersonalStorage.FromFile(single_file);
                 }
                 else
@@ -1123,8 +1159,9 @@ namespace ZentaZa
                     globalVarIGN.readingMessage = true;
                     if (globalVarIGN.boolDatefilter)
                     {
+                        queryBuilder = new PersonalStorageQueryBuilder();
                         queryBuilder.SentDate.Since(globalVarIGN.datefrom.Date);
-                        queryBuilder.SentDate.Before(globalVarIGN.dateto.Date);
+                        queryBuilder.SentDate.Before(globalVarIGN.dateto.Date.AddDays(1));
                         messageInfoColl = folderInfo.GetContents(queryBuilder.GetQuery());
                         globalVarIGN.readingMessage = false;
                         globalVarIGN.intTotmail = messageInfoColl.Count;
@@ -1300,26 +1337,26 @@ namespace ZentaZa
             Aspose.Email.License License = new Aspose.Email.License();
             License.SetLicense("Aspose.Email.lic");
             globalVarIGN.intTotalmail = 0;
-            if (!Directory.Exists(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")))
-            {
-                Directory.CreateDirectory(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\");
-            }
-            savePath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\";
             string destPath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\";
-            // When the temp subfolder already exists, its leftover files are cleared before use.
-            // tempPath is extended with the subfolder name only in the branch that creates it.
-            if (!Directory.Exists(tempPath + "ostHtml"))
+            savePath = destPath + globalVarIGN.stroutputFormat + "\\";
+            if (!Directory.Exists(savePath))
             {
-                Directory.CreateDirectory(tempPath + "ostHtml");
-                tempPath = tempPath + "ostHtml" + "\\";
+                Directory.CreateDirectory(savePath);
+            }
+            // When the temp subfolder already exists, its leftover files are cleared before use.
+            // tempPath is that subfolder in both cases.
+            if (!Directory.Exists(System.IO.Path.GetTempPath() + "ostHtml"))
+            {
+                Directory.CreateDirectory(System.IO.Path.GetTempPath() + "ostHtml");
             }
             else
             {
-                string[] files = Directory.GetFiles(tempPath + "ostHtml" + "\\");
+                string[] files = Directory.GetFiles(System.IO.Path.GetTempPath() + "ostHtml" + "\\");
 
                 foreach (string filePath in files)
                     File.Delete(filePath);
             }
+            tempPath = System.IO.Path.GetTempPath() + "ostHtml" + "\\";
             string msgPath = null;
 
             foreach (string single_file in globalVarIGN.lstOstpath)
@@ -1353,6 +1390,10 @@ namespace ZentaZa
                     Directory.CreateDirectory(savePath + getfileName);
                     msgPath = savePath + getfileName + "\\";
                     //Source Ost or Pst
+                    if (myOst != null)
+                    {
+                        myOst.Dispose();
+                    }
                     myOst = PersonalStorage.FromFile(single_file);
                 }
                 else
@@ -1427,8 +1468,9 @@ namespace ZentaZa
                                 globalVarIGN.readingMessage = true;
                                 if (globalVarIGN.boolDatefilter)
                                 {
+                                    queryBuilder = new PersonalStorageQueryBuilder();
                                     queryBuilder.SentDate.Since(globalVarIGN.datefrom.Date);
-                                    queryBuilder.SentDate.Before(globalVarIGN.dateto.Date);
+                                    queryBuilder.SentDate.Before(globalVarIGN.dateto.Date.AddDays(1));
                                     messageInfoColl = folderInfo.GetContents(queryBuilder.GetQuery());
                                     globalVarIGN.readingMessage = false;
                                     globalVarIGN.intTotmail = messageInfoColl.Count;
@@ -1619,6 +1661,10 @@ namespace ZentaZa
                     folderName = folderName.Substring(0, folderName.LastIndexOf("."));
                     globalVarIGN.strCurfile = folderName + ".ost";
                     //Source Ost or Pst
+                    if (myOst != null)
+                    {
+                        myOst.Dispose();
+                    }
                     myOst = PersonalStorage.FromFile(single_file);
 
                     try
@@ -1684,9 +1730,9 @@ namespace ZentaZa
                 {
 
                     int myPos = 0;
-                    // Contact selections skip folder creation. Contacts go through CreateContact,
-                    // which is given no target folder.
-                    if (!msgPath.Contains("Contact"))
+                    // A contact folder skips folder creation. Contacts go through CreateContact,
+                    // which is given no target folder; items of other folders go to the chain.
+                    if (!folderInfo.DisplayName.Contains("Contact"))
                     {
                         // The Exchange folder chain for this selection is created first.
                         // createFolder leaves its deepest folder in newfolderInfo, which every
@@ -1702,8 +1748,9 @@ namespace ZentaZa
                     globalVarIGN.readingMessage = true;
                     if (globalVarIGN.boolDatefilter)
                     {
+                        queryBuilder = new PersonalStorageQueryBuilder();
                         queryBuilder.SentDate.Since(globalVarIGN.datefrom.Date);
-                        queryBuilder.SentDate.Before(globalVarIGN.dateto.Date);
+                        queryBuilder.SentDate.Before(globalVarIGN.dateto.Date.AddDays(1));
                         messageInfoColl = folderInfo.GetContents(queryBuilder.GetQuery());
                         globalVarIGN.readingMessage = false;
                         globalVarIGN.intTotmail = messageInfoColl.Count;
@@ -1956,12 +2003,12 @@ namespace ZentaZa
             Aspose.Email.License License = new Aspose.Email.License();
             License.SetLicense("Aspose.Email.lic");
             globalVarIGN.intTotalmail = 0;
-            if (!Directory.Exists(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")))
-            {
-                Directory.CreateDirectory(globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\");
-            }
-            savePath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt")+ "\\" + globalVarIGN.stroutputFormat + "\\";
             string destPath = globalVarIGN.strdestPath + "\\Zentedor" + System.DateTime.Now.ToString("dd-MM-yy HH-mm-ss-tt") + "\\";
+            savePath = destPath + globalVarIGN.stroutputFormat + "\\";
+            if (!Directory.Exists(savePath))
+            {
+                Directory.CreateDirectory(savePath);
+            }
             string vcfPath = null;
 
             foreach (string single_file in globalVarIGN.lstOstpath)
@@ -1995,6 +2042,10 @@ namespace ZentaZa
                     Directory.CreateDirectory(savePath + getfileName);
                     vcfPath = savePath + getfileName + "\\";
                     //Source Ost or Pst
+                    if (myOst != null)
+                    {
+                        myOst.Dispose();
+                    }
                     myOst = PersonalStorage.FromFile(single_file);
                 }
                 else
@@ -2096,10 +2147,13 @@ namespace ZentaZa
                                         break;
                                     }
                                 }
-                                // Every item in a contact folder is assumed to be a contact. A
-                                // failing cast throws out of the page loop, and the surrounding
-                                // catch ends this folder.
-                                mapiContact = (MapiContact)myOst.ExtractMessage(messageInfo).ToMapiMessageItem();
+                                // An item that is not a contact, such as a distribution list, is
+                                // skipped and not counted.
+                                mapiContact = myOst.ExtractMessage(messageInfo).ToMapiMessageItem() as MapiContact;
+                                if (mapiContact == null)
+                                {
+                                    continue;
+                                }
                                 // vCard files are named after the contact's display name, with the
                                 // same numbered-suffix rule for duplicates.
                                 string destFilename = StringExtention.clean(mapiContact.NameInfo.DisplayName);
@@ -2161,15 +2215,15 @@ namespace ZentaZa
         public static string createFileName()
         {
             string[] date;
-            // The date text is split on "-" when present, otherwise on "/". The index mapping
-            // assumes a day-month-year order.
+            // The date text is split on "-" when present, otherwise on "/" or ".". The index
+            // mapping assumes a day-month-year order.
             if (mailDate.Contains("-"))
             {
                 date = mailDate.Split('-');
             }
             else
             {
-                date = mailDate.Split('/');
+                date = mailDate.Split('/', '.');
             }
             // The plain "Subject" pattern leaves the cleaned subject unchanged. An unknown pattern
             // gives the same result.

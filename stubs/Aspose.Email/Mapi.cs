@@ -392,10 +392,10 @@ namespace Aspose.Email.Mapi
         public string Categories { get { return Field("Categories"); } }
         public string BodyHtml { get { return Field("BodyHtml"); } }
 
-        // The store keeps single appointments: the recurrence is clipped at the start.
+        // A recurring appointment keeps the start of its pattern in <ClipStart>; a single one has no recurrence.
         public MapiCalendarEventRecurrence Recurrence
         {
-            get { return new MapiCalendarEventRecurrence { ClipStart = StartDate }; }
+            get { return Field("ClipStart") == "" ? null : new MapiCalendarEventRecurrence { ClipStart = DateField("ClipStart") }; }
         }
     }
 

@@ -255,14 +255,15 @@ namespace Aspose.Email.Tools.Search
         internal DateTime? since;
         internal DateTime? before;
 
+        // Every bound set on a builder stays in its query, joined with AND: the tighter one holds.
         public void Since(DateTime date)
         {
-            since = date;
+            since = since > date ? since : date;
         }
 
         public void Before(DateTime date)
         {
-            before = date;
+            before = before < date ? before : date;
         }
     }
 }

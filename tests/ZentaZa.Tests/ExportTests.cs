@@ -255,7 +255,8 @@ namespace ZentaZa.Tests
         [Fact]
         public void Vcf_OneCardPerContact_EachSourceInItsOwnFolder()
         {
-            Options("VCF", Store("a.ost", F("Contacts", Contact("Anna Berg", "+46 70 555 0103", "anna@example.com").Replace("</message>", "<HomeAddress>12 Elm Road, Springfield</HomeAddress></message>"))), "/Contacts",
+            // A distribution list in a contact folder is passed over.
+            Options("VCF", Store("a.ost", F("Contacts", Item("IPM.DistList", "<Subject>Team</Subject>"), Contact("Anna Berg", "+46 70 555 0103", "anna@example.com").Replace("</message>", "<HomeAddress>12 Elm Road, Springfield</HomeAddress></message>"))), "/Contacts",
                 Store("b.ost", F("Contacts", Contact("Lars Dahl", "+46 73 555 0203", "lars@example.com"))), "/Contacts");
 
             IGNConversion.saveIntoVcf();
@@ -273,16 +274,29 @@ namespace ZentaZa.Tests
         }
 
         [Fact]
-        public void DateFilter_KeepsOnlyMessagesSentInRange()
+        public void DateFilter_KeepsOnlyMessagesSentInRange_TheEndDayIncluded_AndANewRangeNextTime()
         {
-            Options("PST", Store("a.ost", F("Inbox", M("January", "2026-01-15T10:00:00"), M("March", "2026-03-02T09:15:00"), M("May", "2026-05-20T08:30:00"))), "/Inbox");
+            string source = Store("a.ost", F("Inbox", M("January", "2026-01-15T10:00:00"), M("March", "2026-03-02T09:15:00"),
+                M("April", "2026-04-30T17:45:00"), M("May", "2026-05-20T08:30:00")));
+            Options("PST", source, "/Inbox");
             globalVarIGN.boolDatefilter = true;
             globalVarIGN.datefrom = new DateTime(2026, 2, 1, 13, 0, 0);
             globalVarIGN.dateto = new DateTime(2026, 4, 30, 13, 0, 0);
 
             IGNConversion.saveIntoOutlook();
 
-            Assert.Equal(new[] { "March" }, Subjects(Sub(PersonalStorage.FromFile(Assert.Single(Files("*.pst"))).RootFolder, "a", "Inbox")));
+            string first = Assert.Single(Files("*.pst"));
+            Assert.Equal(new[] { "March", "April" }, Subjects(Sub(PersonalStorage.FromFile(first).RootFolder, "a", "Inbox")));
+
+            Directory.Delete(outDir, true);
+            Options("PST", source, "/Inbox");
+            globalVarIGN.boolDatefilter = true;
+            globalVarIGN.datefrom = new DateTime(2026, 5, 1);
+            globalVarIGN.dateto = new DateTime(2026, 5, 31);
+
+            IGNConversion.saveIntoOutlook();
+
+            Assert.Equal(new[] { "May" }, Subjects(Sub(PersonalStorage.FromFile(Assert.Single(Files("*.pst"))).RootFolder, "a", "Inbox")));
         }
 
         [Fact]
@@ -327,13 +341,18 @@ namespace ZentaZa.Tests
             globalVarIGN.strNameformat = pattern;
 
             Assert.Equal(expected, IGNConversion.createFileName());
+
+            // A culture that writes dates with dots ("dd.MM.yyyy") gives the same name.
+            IGNConversion.mailDate = "25.12.2023";
+            IGNConversion.mailSubject = "Hi";
+            Assert.Equal(expected, IGNConversion.createFileName());
         }
 
         [Fact]
         public void Upload_BuildsTheFolderChainInTheMailbox_AndReusesItNextTime()
         {
             string source = Store("a.ost", F("Inbox", M("Hello"), F("Projects", M("Plan"))),
-                F("Contacts", Contact("Anna Berg", "+46 70 555 0103", "anna@example.com")),
+                F("Contacts", Contact("Anna Berg", "+46 70 555 0103", "anna@example.com"), F("Friends", Contact("Lars Dahl", "+46 73 555 0203", "lars@example.com"))),
                 F("Calendar", Item("IPM.Appointment", "<Subject>Kick-off</Subject><StartDate>2026-05-25T10:00:00</StartDate><EndDate>2026-05-25T11:00:00</EndDate>")),
                 F("Tasks", Item("IPM.Task", "<Subject>Report</Subject>")));
             string mailboxes = Path.Combine(dir, "server");
@@ -347,7 +366,7 @@ namespace ZentaZa.Tests
                 Environment.SetEnvironmentVariable("ZENTEDOR_MAILBOX_DIR", mailboxes);
                 for (int run = 1; run <= 2; run++)
                 {
-                    Options("Office 365 / Exchange", source, "/Inbox", "/Inbox/Projects", "/Contacts", "/Calendar", "/Tasks");
+                    Options("Office 365 / Exchange", source, "/Inbox", "/Inbox/Projects", "/Contacts", "/Calendar", "/Contacts/Friends", "/Tasks");
                     globalVarIGN.iewClient = EWSClient.GetEWSClient("https://mail.example/ews", "tester", "secret");
 
                     IGNConversion.uploadIntoServer();
@@ -355,13 +374,15 @@ namespace ZentaZa.Tests
                     logs.Add(globalVarIGN.savePath.Replace('\\', '/'));
                     FolderInfo root = PersonalStorage.FromFile(Path.Combine(mailboxes, "tester.ost")).RootFolder;
                     Assert.Equal(new[] { "a", "Contacts" }, root.GetSubFolders().Select(f => f.DisplayName).OrderBy(n => n));
-                    Assert.Equal(new[] { "Calendar", "Inbox", "Tasks" }, Sub(root, "a").GetSubFolders().Select(f => f.DisplayName).OrderBy(n => n));
+                    Assert.Equal(new[] { "Calendar", "Contacts", "Inbox", "Tasks" }, Sub(root, "a").GetSubFolders().Select(f => f.DisplayName).OrderBy(n => n));
                     Assert.Equal(new[] { "Projects" }, Sub(root, "a", "Inbox").GetSubFolders().Select(f => f.DisplayName));
                     Assert.Equal(Enumerable.Repeat("Hello", run), Subjects(Sub(root, "a", "Inbox")));
                     Assert.Equal(Enumerable.Repeat("Plan", run), Subjects(Sub(root, "a", "Inbox", "Projects")));
                     Assert.Equal(Enumerable.Repeat("Kick-off", run), Subjects(Sub(root, "a", "Calendar")));
                     Assert.Equal(Enumerable.Repeat("Report", run), Subjects(Sub(root, "a", "Tasks")));
                     Assert.Equal(Enumerable.Repeat("Anna Berg", run), Subjects(Sub(root, "Contacts")));
+                    // A folder below Contacts is made in the chain and holds its own items.
+                    Assert.Equal(Enumerable.Repeat("Lars Dahl", run), Subjects(Sub(root, "a", "Contacts", "Friends")));
                     Assert.Contains("Total Mails :\t", File.ReadAllText(Path.Combine(logs.Last(), "ZentedorRecoveryLog.txt")));
                 }
             }

@@ -36,7 +36,7 @@ namespace ZentaZa.Tests
             + "<PrimaryTelephoneNumber>100</PrimaryTelephoneNumber><PagerTelephoneNumber>104</PagerTelephoneNumber><HomeAddress>Storgatan 1</HomeAddress>"
             + "<WorkAddress>Kungsgatan 10</WorkAddress><Email1>anna@example.com</Email1><Notes>Met in spring.</Notes></message></folder>"
             + "<folder name=\"Calendar\" class=\"IPF.Appointment\"><message class=\"IPM.Appointment\"><Subject>Dentist</Subject><Location>City Clinic</Location>"
-            + "<StartDate>2026-06-03T15:00:00</StartDate><EndDate>2026-06-03T15:45:00</EndDate></message></folder>";
+            + "<StartDate>2026-06-03T15:00:00</StartDate><EndDate>2026-06-03T15:45:00</EndDate><attachment name=\"map.txt\">QWdlbmRh</attachment></message></folder>";
 
         public FormMainTests()
         {
@@ -165,7 +165,7 @@ namespace ZentaZa.Tests
         }
 
         [Fact]
-        public void AddedFileShowsItsFoldersWithCounts_AndAskedAgainIsSkipped()
+        public void AddedFileShowsItsFoldersWithCounts_AndAskedAgainIsSkipped_AndAMissingOneReported()
         {
             string file = Store("a.ost", "<store>" + Mails + Others + "</store>");
             string root = file.Replace("/", "\\");
@@ -178,6 +178,12 @@ namespace ZentaZa.Tests
 
                 Add(file);
                 Assert.Contains("This file already added do you want to skip the file ?", messages.Single());
+                Assert.Single(Get<TreeView>("fldrList").Nodes);
+
+                messages.Clear();
+                Add(Path.Combine(dir, "gone.ost"));
+                Assert.Contains("gone.ost", messages.Single());
+                Assert.False(Get<Panel>("pnlFolderadding").Visible);
                 Assert.Single(Get<TreeView>("fldrList").Nodes);
             });
         }
@@ -239,7 +245,8 @@ namespace ZentaZa.Tests
         [Fact]
         public void MailFolderIsListedAndTheClickedMailPreviewed_AndItsAttachmentsSaved()
         {
-            string file = Store("a.ost", "<store>" + Mails + "</store>");
+            // The file's own folder name is no folder kind: its mails are listed as mails.
+            string file = Store("Contacts/a.ost", "<store>" + Mails + "</store>");
             string saved = Path.Combine(dir, "saved");
             Directory.CreateDirectory(saved);
             Run(() =>
@@ -263,6 +270,11 @@ namespace ZentaZa.Tests
                 Assert.Equal("report.txt, agenda.txt", Get<Label>("lblAttchName").Text);
                 Call("btnSaveAttch_Click");
                 Assert.Equal("Attachment save successfully", messages.Single());
+
+                File.Delete(file);
+                Select("Projects");
+                Assert.Contains("a.ost", messages.Last());
+                Assert.True(Get<Button>("btnAddFiles").Enabled);
             }, folder: saved);
             Assert.Equal("Q1", File.ReadAllText(Path.Combine(saved, "report.txt")));
             Assert.Equal("Agenda", File.ReadAllText(Path.Combine(saved, "agenda.txt")));
@@ -308,6 +320,8 @@ namespace ZentaZa.Tests
                 Assert.Equal("Dentist", Get<Label>("lblCalSub").Text);
                 Assert.Equal("City Clinic", Get<Label>("lblLoc").Text);
                 Assert.Equal(new DateTime(2026, 6, 3, 15, 0, 0).ToString(), Get<RichTextBox>("txtbStrtDt").Text + " " + Get<RichTextBox>("txtbStrtTm").Text);
+                // A single appointment has no recurrence; its attachments are still shown.
+                Assert.Equal("map.txt", Get<Label>("lblCalAttch").Text);
             });
         }
 
