@@ -470,11 +470,7 @@ namespace ZentaZa
             {
                 mapiMessage = myOst.ExtractMessage(dgvMailDetails.Rows[selectedIndex].Cells[8].Value.ToString());
                 myBrowser.ScriptErrorsSuppressed = true;
-                // Mail HTML is untrusted: scripts and other active content are removed before it is
-                // shown; its style sheets stay.
-                Ganss.Xss.HtmlSanitizer sanitizer = new Ganss.Xss.HtmlSanitizer();
-                sanitizer.AllowedTags.Add("style");
-                myBrowser.DocumentText = sanitizer.SanitizeDocument(mapiMessage.BodyHtml);
+                myBrowser.DocumentText = bodySanitizer.SanitizeDocument(mapiMessage.BodyHtml);
                 attachCollection = mapiMessage.Attachments;
                 attchName = null;
                 if (attachCollection.Count != 0)
@@ -612,9 +608,7 @@ namespace ZentaZa
                 lblRecu.Text = mapiCalendar.Recurrence?.ClipStart.Date.ToString();
                 lblCalAttch.Text = attchName;
                 webBrowser2.ScriptErrorsSuppressed = true;
-                Ganss.Xss.HtmlSanitizer sanitizer = new Ganss.Xss.HtmlSanitizer();
-                sanitizer.AllowedTags.Add("style");
-                webBrowser2.DocumentText = sanitizer.SanitizeDocument(mapiCalendar.BodyHtml);
+                webBrowser2.DocumentText = bodySanitizer.SanitizeDocument(mapiCalendar.BodyHtml);
                 Application.DoEvents();
 
             }

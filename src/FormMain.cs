@@ -64,6 +64,10 @@ namespace ZentaZa
         MapiContact mapiContact;
         MapiCalendar mapiCalendar;
 
+        // Item HTML is untrusted: scripts and other active content are removed before it is shown;
+        // its style sheets stay.
+        static readonly Ganss.Xss.HtmlSanitizer bodySanitizer = new Ganss.Xss.HtmlSanitizer { AllowedTags = { "style" } };
+
         [DllImport("user32.dll")]
         private static extern IntPtr GetSystemMenu(IntPtr hWnd, bool bRevert);
 

@@ -1345,18 +1345,18 @@ namespace ZentaZa
             }
             // When the temp subfolder already exists, its leftover files are cleared before use.
             // tempPath is that subfolder in both cases.
-            if (!Directory.Exists(System.IO.Path.GetTempPath() + "ostHtml"))
+            tempPath = System.IO.Path.GetTempPath() + "ostHtml" + "\\";
+            if (!Directory.Exists(tempPath))
             {
-                Directory.CreateDirectory(System.IO.Path.GetTempPath() + "ostHtml");
+                Directory.CreateDirectory(tempPath);
             }
             else
             {
-                string[] files = Directory.GetFiles(System.IO.Path.GetTempPath() + "ostHtml" + "\\");
+                string[] files = Directory.GetFiles(tempPath);
 
                 foreach (string filePath in files)
                     File.Delete(filePath);
             }
-            tempPath = System.IO.Path.GetTempPath() + "ostHtml" + "\\";
             string msgPath = null;
 
             foreach (string single_file in globalVarIGN.lstOstpath)
