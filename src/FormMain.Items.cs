@@ -728,13 +728,11 @@ namespace ZentaZa
         {
             if (globalVarIGN.pgogressVisible)
             {
-                IntPtr hMenu = globalVarIGN.hMenu;
-                FormMain.EnableMenuItem(hMenu, FormMain.SC_CLOSE, 1U);
+                EnableMenuItem(globalVarIGN.hMenu, SC_CLOSE, MF_GRAYED);
             }
             else
             {
-                IntPtr hMenu = globalVarIGN.hMenu;
-                FormMain.EnableMenuItem(hMenu, FormMain.SC_CLOSE, 0U);
+                EnableMenuItem(globalVarIGN.hMenu, SC_CLOSE, MF_ENABLED);
                 btnAbout.Enabled = true;
                 btnActivate.Enabled = true;
                 btnAddFiles.Enabled = true;

@@ -115,11 +115,11 @@ namespace ZentaZa
             else
             {
                 // While the progress display is up, the Close item on the window's system menu is
-                // grayed again after every restore. The value 1 is the Win32 MF_GRAYED flag.
+                // grayed again after every restore.
                 if (globalVarIGN.pgogressVisible)
                 {
                     globalVarIGN.hMenu = GetSystemMenu(this.Handle, false);
-                    EnableMenuItem(globalVarIGN.hMenu, SC_CLOSE, 1);
+                    EnableMenuItem(globalVarIGN.hMenu, SC_CLOSE, MF_GRAYED);
                 }
                 globalVarIGN.minimizeForm = false;
             }
@@ -594,7 +594,7 @@ namespace ZentaZa
         {
             if (globalVarIGN.pgogressVisible)
             {
-                EnableMenuItem(globalVarIGN.hMenu, SC_CLOSE, 1);
+                EnableMenuItem(globalVarIGN.hMenu, SC_CLOSE, MF_GRAYED);
                 timer7.Stop();
                 btnAbout.Enabled = false;
                 btnActivate.Enabled = false;
