@@ -69,7 +69,7 @@ namespace ZentaZa
                         {
                             break;
                         }
-                        MapiMessageFlags messageFlags = (MapiMessageFlags)(long)(messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_FLAGS]?.GetInt32() ?? 0);
+                        MapiMessageFlags messageFlags = (MapiMessageFlags)(messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_FLAGS]?.GetInt32() ?? 0);
                         MapiProperty property = myOst.ExtractProperty(messageInfoItem.EntryId, MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS_W);
                         string ResentFrom = property != null ? property.GetString() : string.Empty;
                         MapiProperty property1 = messageInfoItem.Properties[MapiPropertyTag.PR_CLIENT_SUBMIT_TIME];

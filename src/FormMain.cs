@@ -645,7 +645,7 @@ namespace ZentaZa
         public void addFolder(FolderInfoCollection folderInfoCollection, string filePath)
         {
             System.Windows.Forms.Application.DoEvents();
-            foreach (FolderInfo fi in (List<FolderInfo>)folderInfoCollection)
+            foreach (FolderInfo fi in folderInfoCollection)
             {
                 System.Windows.Forms.Application.DoEvents();
                 string TPath = null;

@@ -542,9 +542,9 @@ namespace ZentaZa
                             globalVarIGN.intTotmail = totalMessages;
                             messagesPerPage = 2000;
                             // The division is rounded up to whole pages. For example, 4500
-                            // messages give 4500 / 2000 = 2.25, which truncates to 2. Since 2 *
-                            // 2000 = 4000 is less than 4500, one more page is added, making 3.
-                            totalPages = (int)((double)totalMessages / messagesPerPage);
+                            // messages give 4500 / 2000 = 2 whole pages. Since 2 * 2000 = 4000
+                            // is less than 4500, one more page is added, making 3.
+                            totalPages = totalMessages / messagesPerPage;
                             if (totalMessages > (totalPages * messagesPerPage))
                                 totalPages++;
                             msgCount = 0;
@@ -945,7 +945,7 @@ namespace ZentaZa
                             totalMessages = folderInfo.ContentCount;
                             globalVarIGN.intTotmail = totalMessages;
                             messagesPerPage = 2000;
-                            totalPages = (int)((double)totalMessages / messagesPerPage);
+                            totalPages = totalMessages / messagesPerPage;
                             if (totalMessages > (totalPages * messagesPerPage))
                                 totalPages++;
                             msgCount = 0;
@@ -1226,7 +1226,7 @@ namespace ZentaZa
                             totalMessages = folderInfo.ContentCount;
                             globalVarIGN.intTotmail = totalMessages;
                             messagesPerPage = 2000;
-                            totalPages = (int)((double)totalMessages / messagesPerPage);
+                            totalPages = totalMessages / messagesPerPage;
                             if (totalMessages > (totalPages * messagesPerPage))
                                 totalPages++;
                             msgCount = 0;
@@ -1524,7 +1524,7 @@ namespace ZentaZa
                                         totalMessages = folderInfo.ContentCount;
                                         globalVarIGN.intTotmail = totalMessages;
                                         messagesPerPage = 2000;
-                                        totalPages = (int)((double)totalMessages / messagesPerPage);
+                                        totalPages = totalMessages / messagesPerPage;
                                         if (totalMessages > (totalPages * messagesPerPage))
                                             totalPages++;
                                         msgCount = 0;
@@ -1818,7 +1818,7 @@ namespace ZentaZa
                             totalMessages = folderInfo.ContentCount;
                             globalVarIGN.intTotmail = totalMessages;
                             messagesPerPage = 2000;
-                            totalPages = (int)((double)totalMessages / messagesPerPage);
+                            totalPages = totalMessages / messagesPerPage;
                             if (totalMessages > (totalPages * messagesPerPage))
                                 totalPages++;
                             msgCount = 0;
@@ -2106,7 +2106,7 @@ namespace ZentaZa
                         totalMessages = folderInfo.ContentCount;
                         globalVarIGN.intTotmail = totalMessages;
                         messagesPerPage = 2000;
-                        totalPages = (int)((double)totalMessages / messagesPerPage);
+                        totalPages = totalMessages / messagesPerPage;
                         if (totalMessages > (totalPages * messagesPerPage))
                             totalPages++;
                         msgCount = 0;
