@@ -72,10 +72,8 @@ namespace ZentaZa
                         MapiMessageFlags messageFlags = (MapiMessageFlags)(messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_FLAGS]?.GetInt32() ?? 0);
                         MapiProperty property = myOst.ExtractProperty(messageInfoItem.EntryId, MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS_W);
                         string ResentFrom = property != null ? property.GetString() : string.Empty;
-                        MapiProperty property1 = messageInfoItem.Properties[MapiPropertyTag.PR_CLIENT_SUBMIT_TIME];
-                        DateTime msgSendDateTime = (property1 != null ? property1.GetDateTime() : DateTime.MinValue);
-                        MapiProperty property2 = messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_DELIVERY_TIME];
-                        DateTime msgReceiveDateTime = (property2 != null ? property2.GetDateTime() : DateTime.MinValue);
+                        DateTime msgSendDateTime = messageInfoItem.Properties[MapiPropertyTag.PR_CLIENT_SUBMIT_TIME]?.GetDateTime() ?? DateTime.MinValue;
+                        DateTime msgReceiveDateTime = messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_DELIVERY_TIME]?.GetDateTime() ?? DateTime.MinValue;
                         long msgSizeKb = (messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_SIZE]?.GetLong() ?? 0) / 1024;
 
                         // Read + Attachment
@@ -335,7 +333,7 @@ namespace ZentaZa
         public void allClear()
         {
             myBrowser.DocumentText = "<html><body><center></br><h1><font color='#E6E6E6' size='35px'> Preview</font> </h1 ></center></body ></html >";
-            lblMailFound.Text = (0).ToString() + " Items Found";
+            lblMailFound.Text = "0 Items Found";
             progressBar1.Value = 0;
             dgvMailDetails.Rows.Clear();
             Application.DoEvents();
@@ -423,9 +421,6 @@ namespace ZentaZa
             //*The sub folders in thirs if loop
             if (dir.Contains("/"))
             {
-                //Remove slash and get root only
-                string root = dir.Substring(0, dir.IndexOf("/"));
-
                 string typeCheck = fldrList.SelectedNode.Tag.ToString();
 
                 if (dgvMailDetails.SelectedRows.Count == 1)
@@ -600,10 +595,10 @@ namespace ZentaZa
                 lblCalSub.Text = mapiCalendar.Subject;
                 lblLoc.Text = mapiCalendar.Location;
                 string sdate = mapiCalendar.StartDate.ToString();
-                txtbStrtDt.Text = sdate.Substring(0, sdate.IndexOf(" ") + 0);
+                txtbStrtDt.Text = sdate.Substring(0, sdate.IndexOf(" "));
                 txtbStrtTm.Text = sdate.Substring(sdate.IndexOf(" ") + 1);
                 string edate = mapiCalendar.EndDate.ToString();
-                txtbEndDt.Text = edate.Substring(0, edate.IndexOf(" ") + 0);
+                txtbEndDt.Text = edate.Substring(0, edate.IndexOf(" "));
                 txtbEndTm.Text = edate.Substring(edate.IndexOf(" ") + 1);
                 lblRecu.Text = mapiCalendar.Recurrence?.ClipStart.Date.ToString();
                 lblCalAttch.Text = attchName;
@@ -651,7 +646,6 @@ namespace ZentaZa
 
         private void closeFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            TreeNodeCollection nodes = fldrList.Nodes;
             var selectedNode = fldrList.SelectedNode;
             if (selectedNode == null)
             {

@@ -737,7 +737,7 @@ namespace ZentaZa
             panelHome.Visible = true;
             pnlMail.Visible = false;
             btnMail.BackColor = Color.Chocolate;
-            btnFolderlist.BackColor = Color.FromArgb(64, 120, 189); ;
+            btnFolderlist.BackColor = Color.FromArgb(64, 120, 189);
             btnCalendar.BackColor = Color.FromArgb(64, 120, 189);
             btnContact.BackColor = Color.FromArgb(64, 120, 189);
             // folderType is compared before it is reassigned below, so the tree is cleared only

@@ -418,7 +418,6 @@ namespace ZentaZa
             fileToolStripMenuItem.Enabled = false;
 
             List<string> lstTemp = new List<string>();
-            List<TreeNode> sacnFiles = new List<TreeNode>();
 
             foreach (string file in globalVarIGN.ostFiles.Select(f => f.Replace("/", "\\")))
             {
