@@ -71,7 +71,7 @@ namespace ZentaZa
                         }
                         MapiMessageFlags messageFlags = (MapiMessageFlags)(messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_FLAGS]?.GetInt32() ?? 0);
                         MapiProperty property = myOst.ExtractProperty(messageInfoItem.EntryId, MapiPropertyTag.PR_SENDER_EMAIL_ADDRESS_W);
-                        string ResentFrom = property != null ? property.GetString() : string.Empty;
+                        string senderAddress = property != null ? property.GetString() : string.Empty;
                         DateTime msgSendDateTime = messageInfoItem.Properties[MapiPropertyTag.PR_CLIENT_SUBMIT_TIME]?.GetDateTime() ?? DateTime.MinValue;
                         DateTime msgReceiveDateTime = messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_DELIVERY_TIME]?.GetDateTime() ?? DateTime.MinValue;
                         long msgSizeKb = (messageInfoItem.Properties[MapiPropertyTag.PR_MESSAGE_SIZE]?.GetLong() ?? 0) / 1024;
@@ -85,7 +85,7 @@ namespace ZentaZa
                                {
                                 imageList1.Images[18],
                                 imageList1.Images[0],
-                                ResentFrom,
+                                senderAddress,
                                 messageInfoItem.DisplayTo,
                                 messageInfoItem.Subject,
                                 msgSendDateTime,
@@ -100,7 +100,7 @@ namespace ZentaZa
                                {
                                 imageList1.Images[18],
                                 null,
-                                ResentFrom,
+                                senderAddress,
                                 messageInfoItem.DisplayTo,
                                 messageInfoItem.Subject,
                                 msgSendDateTime,
@@ -119,7 +119,7 @@ namespace ZentaZa
                                {
                                 imageList1.Images[20],
                                 imageList1.Images[0],
-                                ResentFrom,
+                                senderAddress,
                                 messageInfoItem.DisplayTo,
                                 messageInfoItem.Subject,
                                 msgSendDateTime,
@@ -134,7 +134,7 @@ namespace ZentaZa
                                {
                                 imageList1.Images[20],
                                 null,
-                                ResentFrom,
+                                senderAddress,
                                 messageInfoItem.DisplayTo,
                                 messageInfoItem.Subject,
                                 msgSendDateTime,

@@ -302,7 +302,7 @@ namespace ZentaZa
                         TreeNode tnadd = fldrList.Nodes.Add(tn.Text, tn.Text, 16, 16);
                         tnadd.Tag = tn.Text;
                         tnadd.Checked = true;
-                        PrintNodesRecursive1(tn);
+                        CopyNodesRecursive(tn);
                     }
                 }
                 allClear();
@@ -347,18 +347,18 @@ namespace ZentaZa
         /// indexes that fit folderType. The root itself has no "/" in its FullPath, so it is never
         /// re-added here; "/" is the path separator these trees rely on.
         /// </summary>
-        public void PrintNodesRecursive1(TreeNode oParentNode)
+        public void CopyNodesRecursive(TreeNode oParentNode)
         {
             if (oParentNode.FullPath.Contains("/"))
             {
-                // nodeTag must be set before SearchAndAdd1 runs, because that method reads and
-                // trims it rather than taking a parameter.
+                // nodeTag must be set before SearchAndAddToFolderList runs, because that method
+                // reads and trims it rather than taking a parameter.
                 nodeTag = oParentNode.Tag.ToString();
                 if (folderType == "All")
                 {
                     string rootPath = oParentNode.FullPath.Substring(0, oParentNode.FullPath.LastIndexOf("/"));
                     string txtValue = oParentNode.FullPath.Substring(oParentNode.FullPath.LastIndexOf("/") + 1);
-                    SearchAndAdd1(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
+                    SearchAndAddToFolderList(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
                 }
                 else if (folderType == "Mails")
                 {
@@ -367,7 +367,7 @@ namespace ZentaZa
                     {
                         string rootPath = oParentNode.FullPath.Substring(0, oParentNode.FullPath.LastIndexOf("/"));
                         string txtValue = oParentNode.FullPath.Substring(oParentNode.FullPath.LastIndexOf("/") + 1);
-                        SearchAndAdd1(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
+                        SearchAndAddToFolderList(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
                     }
                 }
                 else if (folderType == "Contacts")
@@ -377,7 +377,7 @@ namespace ZentaZa
                     {
                         string rootPath = oParentNode.FullPath.Substring(0, oParentNode.FullPath.LastIndexOf("/"));
                         string txtValue = oParentNode.FullPath.Substring(oParentNode.FullPath.LastIndexOf("/") + 1);
-                        SearchAndAdd1(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
+                        SearchAndAddToFolderList(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
                     }
                 }
                 else if (folderType == "Calendar")
@@ -387,14 +387,14 @@ namespace ZentaZa
                     {
                         string rootPath = oParentNode.FullPath.Substring(0, oParentNode.FullPath.LastIndexOf("/"));
                         string txtValue = oParentNode.FullPath.Substring(oParentNode.FullPath.LastIndexOf("/") + 1);
-                        SearchAndAdd1(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
+                        SearchAndAddToFolderList(rootPath, oParentNode.FullPath, txtValue, oParentNode.ImageIndex, oParentNode.ImageIndex);
                     }
                 }
             }
 
             foreach (TreeNode tnSub in oParentNode.Nodes)
             {
-                PrintNodesRecursive1(tnSub);
+                CopyNodesRecursive(tnSub);
             }
         }
 
@@ -448,11 +448,10 @@ namespace ZentaZa
             // A new selection replaces the whole list of files rather than adding to it.
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                String[] path = openFileDialog1.FileNames;
                 globalVarIGN.ostFiles.Clear();
-                foreach (String log in path)
+                foreach (String fileName in openFileDialog1.FileNames)
                 {
-                    globalVarIGN.ostFiles.Add(log);
+                    globalVarIGN.ostFiles.Add(fileName);
                 }
                 fileAdding();
             }
@@ -530,7 +529,7 @@ namespace ZentaZa
                     }
                     if (!isScanned)
                     {
-                        PrintNodesRecursive(tnNode);
+                        CollectCheckedNodesRecursive(tnNode);
                     }
                 }
             }
@@ -674,7 +673,7 @@ namespace ZentaZa
             }
         }
 
-        public void SearchAndAdd1(string searchKey, string srchValue, string txtValue, int imgValue, int imageindex)
+        public void SearchAndAddToFolderList(string searchKey, string srchValue, string txtValue, int imgValue, int imageindex)
         {
             // Looks up the parent by node key, searching the whole tree. Root nodes are keyed by
             // their text (see folderAdding) and children by their full path, so a node's FullPath
@@ -720,7 +719,7 @@ namespace ZentaZa
                         searchKey = "";
                     }
                     searchKey = firstPortion + searchKey;
-                    SearchAndAdd1(searchKey, searchKey + "/" + txtValue, txtValue, imgValue, imageindex);
+                    SearchAndAddToFolderList(searchKey, searchKey + "/" + txtValue, txtValue, imgValue, imageindex);
                 }
             }
         }

@@ -267,7 +267,7 @@ namespace ZentaZa
 
                 foreach (TreeNode node in fldrList.Nodes)
                 {
-                    PrintNodesRecursive(node);
+                    CollectCheckedNodesRecursive(node);
                 }
 
                 if (globalVarIGN.lstOstpath.Count == 0)
@@ -305,7 +305,7 @@ namespace ZentaZa
         }
         }
 
-        public void PrintNodesRecursive(TreeNode oParentNode)
+        public void CollectCheckedNodesRecursive(TreeNode oParentNode)
         {
             if(exportClick)
             {
@@ -320,7 +320,7 @@ namespace ZentaZa
 
             foreach (TreeNode oSubNode in oParentNode.Nodes)
             {
-                PrintNodesRecursive(oSubNode);
+                CollectCheckedNodesRecursive(oSubNode);
             }
         }
 
