@@ -190,10 +190,10 @@ namespace ZentaZa
 
         /// <summary>
         /// The parameter myOst is the source being read and myPst is the output PST being written.
-        /// inboxFolder is the output parent passed down unchanged until the selected folder is
+        /// targetFolder is the output parent passed down unchanged until the selected folder is
         /// reached.
         /// </summary>
-        public static void subsaveIntoOutlook(FolderInfoCollection folderInfoCollection, string msgPath, FolderInfo inboxFolder, PersonalStorage myOst, PersonalStorage myPst, string savePath, string pstFileName, string rootFolder)
+        public static void subsaveIntoOutlook(FolderInfoCollection folderInfoCollection, string msgPath, FolderInfo targetFolder, PersonalStorage myOst, PersonalStorage myPst, string savePath, string pstFileName, string rootFolder)
         {
             PersonalStorage callerPst = myPst;
             foreach (FolderInfo folderInfo in folderInfoCollection)
@@ -218,7 +218,7 @@ namespace ZentaZa
                     // The leading "/" is removed so the split does not produce an empty first
                     // segment. For example, "/Inbox/Work" becomes ["Inbox", "Work"].
                     msgPath = msgPath.Remove(0, 1);
-                    FolderInfo newInboxFolder;
+                    FolderInfo newTargetFolder;
                     string[] folderlevel = msgPath.Split('/');
                     if (globalVarIGN.boolSprtfile)
                     {
@@ -229,8 +229,8 @@ namespace ZentaZa
                             // previous one.
                             if (level == folderlevel[0])
                             {
-                                inboxFolder = myPst.RootFolder.GetSubFolder(level);
-                                if (inboxFolder == null)
+                                targetFolder = myPst.RootFolder.GetSubFolder(level);
+                                if (targetFolder == null)
                                 {
                                     // The container class of a new folder is chosen from words in
                                     // its name, so a folder named "Contacts" becomes a contact
@@ -238,53 +238,53 @@ namespace ZentaZa
                                     // repeated selections from creating duplicates.
                                     if (level.Contains("Contact"))
                                     {
-                                        inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Contact");
+                                        targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Contact");
                                     }
                                     else if (level.Contains("Calendar"))
                                     {
-                                        inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Appointment");
+                                        targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Appointment");
                                     }
                                     else if (level.Contains("Task"))
                                     {
-                                        inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Task");
+                                        targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Task");
                                     }
                                     else if (level.Contains("Notes"))
                                     {
-                                        inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Notes");
+                                        targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Notes");
                                     }
                                     else
                                     {
                                         // Segments containing "Journal" are skipped. The skip
-                                        // leaves inboxFolder at the parent, so any deeper segments
+                                        // leaves targetFolder at the parent, so any deeper segments
                                         // are attached to that parent.
                                         if (level.Contains("Journal"))
                                         {
                                             continue;
                                         }
-                                        inboxFolder = myPst.RootFolder.AddSubFolder(level);
+                                        targetFolder = myPst.RootFolder.AddSubFolder(level);
                                     }
                                 }
                             }
                             else
                             {
-                                newInboxFolder = inboxFolder.GetSubFolder(level);
-                                if (newInboxFolder == null)
+                                newTargetFolder = targetFolder.GetSubFolder(level);
+                                if (newTargetFolder == null)
                                 {
                                     if (level.Contains("Contact"))
                                     {
-                                        inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Contact");
+                                        targetFolder = targetFolder.AddSubFolder(level, "IPF.Contact");
                                     }
                                     else if (level.Contains("Calendar"))
                                     {
-                                        inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Appointment");
+                                        targetFolder = targetFolder.AddSubFolder(level, "IPF.Appointment");
                                     }
                                     else if (level.Contains("Task"))
                                     {
-                                        inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Task");
+                                        targetFolder = targetFolder.AddSubFolder(level, "IPF.Task");
                                     }
                                     else if (level.Contains("Notes"))
                                     {
-                                        inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Notes");
+                                        targetFolder = targetFolder.AddSubFolder(level, "IPF.Notes");
                                     }
                                     else
                                     {
@@ -292,12 +292,12 @@ namespace ZentaZa
                                         {
                                             continue;
                                         }
-                                        inboxFolder = inboxFolder.AddSubFolder(level);
+                                        targetFolder = targetFolder.AddSubFolder(level);
                                     }
                                 }
                                 else
                                 {
-                                    inboxFolder = newInboxFolder;
+                                    targetFolder = newTargetFolder;
                                 }
                             }
                         }
@@ -306,20 +306,20 @@ namespace ZentaZa
                     {
                         foreach (string level in folderlevel)
                         {
-                            newInboxFolder = inboxFolder.GetSubFolder(level);
-                            if (newInboxFolder == null)
+                            newTargetFolder = targetFolder.GetSubFolder(level);
+                            if (newTargetFolder == null)
                             {
                                 if (level.Contains("Contact"))
                                 {
-                                    inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Contact");
+                                    targetFolder = targetFolder.AddSubFolder(level, "IPF.Contact");
                                 }
                                 else if (level.Contains("Calendar"))
                                 {
-                                    inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Appointment");
+                                    targetFolder = targetFolder.AddSubFolder(level, "IPF.Appointment");
                                 }
                                 else if (level.Contains("Task"))
                                 {
-                                    inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Task");
+                                    targetFolder = targetFolder.AddSubFolder(level, "IPF.Task");
                                 }
                                 else
                                 {
@@ -334,12 +334,12 @@ namespace ZentaZa
                                     {
                                         continue;
                                     }
-                                    inboxFolder = inboxFolder.AddSubFolder(level);
+                                    targetFolder = targetFolder.AddSubFolder(level);
                                 }
                             }
                             else
                             {
-                                inboxFolder = newInboxFolder;
+                                targetFolder = newTargetFolder;
                             }
                         }
                     }
@@ -441,76 +441,76 @@ namespace ZentaZa
                                             {
                                                 if (level == folderlevel[0])
                                                 {
-                                                    inboxFolder = myPst.RootFolder.GetSubFolder(level);
-                                                    if (inboxFolder == null)
+                                                    targetFolder = myPst.RootFolder.GetSubFolder(level);
+                                                    if (targetFolder == null)
                                                     {
                                                         if (level.Contains("Contact"))
                                                         {
-                                                            inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Contact");
+                                                            targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Contact");
                                                         }
                                                         else if (level.Contains("Calendar"))
                                                         {
-                                                            inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Appointment");
+                                                            targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Appointment");
                                                         }
                                                         else
                                                         {
-                                                            inboxFolder = myPst.RootFolder.AddSubFolder(level);
+                                                            targetFolder = myPst.RootFolder.AddSubFolder(level);
                                                         }
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    newInboxFolder = inboxFolder.GetSubFolder(level);
-                                                    if (newInboxFolder == null)
+                                                    newTargetFolder = targetFolder.GetSubFolder(level);
+                                                    if (newTargetFolder == null)
                                                     {
                                                         if (level.Contains("Contact"))
                                                         {
-                                                            inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Contact");
+                                                            targetFolder = targetFolder.AddSubFolder(level, "IPF.Contact");
                                                         }
                                                         else if (level.Contains("Calendar"))
                                                         {
-                                                            inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Appointment");
+                                                            targetFolder = targetFolder.AddSubFolder(level, "IPF.Appointment");
                                                         }
                                                         else
                                                         {
-                                                            inboxFolder = inboxFolder.AddSubFolder(level);
+                                                            targetFolder = targetFolder.AddSubFolder(level);
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        inboxFolder = newInboxFolder;
+                                                        targetFolder = newTargetFolder;
                                                     }
                                                 }
                                             }
                                         }
                                         else
                                         {
-                                            inboxFolder = myPst.RootFolder.GetSubFolder(rootFolder);
-                                            if (inboxFolder == null)
+                                            targetFolder = myPst.RootFolder.GetSubFolder(rootFolder);
+                                            if (targetFolder == null)
                                             {
-                                                inboxFolder = myPst.RootFolder.AddSubFolder(rootFolder);
+                                                targetFolder = myPst.RootFolder.AddSubFolder(rootFolder);
                                             }
                                             foreach (string level in folderlevel)
                                             {
-                                                newInboxFolder = inboxFolder.GetSubFolder(level);
-                                                if (newInboxFolder == null)
+                                                newTargetFolder = targetFolder.GetSubFolder(level);
+                                                if (newTargetFolder == null)
                                                 {
                                                     if (level.Contains("Contact"))
                                                     {
-                                                        inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Contact");
+                                                        targetFolder = targetFolder.AddSubFolder(level, "IPF.Contact");
                                                     }
                                                     else if (level.Contains("Calendar"))
                                                     {
-                                                        inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Appointment");
+                                                        targetFolder = targetFolder.AddSubFolder(level, "IPF.Appointment");
                                                     }
                                                     else
                                                     {
-                                                        inboxFolder = inboxFolder.AddSubFolder(level);
+                                                        targetFolder = targetFolder.AddSubFolder(level);
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    inboxFolder = newInboxFolder;
+                                                    targetFolder = newTargetFolder;
                                                 }
                                             }
                                         }
@@ -520,7 +520,7 @@ namespace ZentaZa
                                 // counted, so the totals report messages stored.
                                 try
                                 {
-                                    inboxFolder.AddMessage(mapiMessage);
+                                    targetFolder.AddMessage(mapiMessage);
                                 }
                                 catch
                                 {
@@ -623,76 +623,76 @@ namespace ZentaZa
                                                 {
                                                     if (level == folderlevel[0])
                                                     {
-                                                        inboxFolder = myPst.RootFolder.GetSubFolder(level);
-                                                        if (inboxFolder == null)
+                                                        targetFolder = myPst.RootFolder.GetSubFolder(level);
+                                                        if (targetFolder == null)
                                                         {
                                                             if (level.Contains("Contact"))
                                                             {
-                                                                inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Contact");
+                                                                targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Contact");
                                                             }
                                                             else if (level.Contains("Calendar"))
                                                             {
-                                                                inboxFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Appointment");
+                                                                targetFolder = myPst.RootFolder.AddSubFolder(level, "IPF.Appointment");
                                                             }
                                                             else
                                                             {
-                                                                inboxFolder = myPst.RootFolder.AddSubFolder(level);
+                                                                targetFolder = myPst.RootFolder.AddSubFolder(level);
                                                             }
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        newInboxFolder = inboxFolder.GetSubFolder(level);
-                                                        if (newInboxFolder == null)
+                                                        newTargetFolder = targetFolder.GetSubFolder(level);
+                                                        if (newTargetFolder == null)
                                                         {
                                                             if (level.Contains("Contact"))
                                                             {
-                                                                inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Contact");
+                                                                targetFolder = targetFolder.AddSubFolder(level, "IPF.Contact");
                                                             }
                                                             else if (level.Contains("Calendar"))
                                                             {
-                                                                inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Appointment");
+                                                                targetFolder = targetFolder.AddSubFolder(level, "IPF.Appointment");
                                                             }
                                                             else
                                                             {
-                                                                inboxFolder = inboxFolder.AddSubFolder(level);
+                                                                targetFolder = targetFolder.AddSubFolder(level);
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            inboxFolder = newInboxFolder;
+                                                            targetFolder = newTargetFolder;
                                                         }
                                                     }
                                                 }
                                             }
                                             else
                                             {
-                                                inboxFolder = myPst.RootFolder.GetSubFolder(rootFolder);
-                                                if (inboxFolder == null)
+                                                targetFolder = myPst.RootFolder.GetSubFolder(rootFolder);
+                                                if (targetFolder == null)
                                                 {
-                                                    inboxFolder = myPst.RootFolder.AddSubFolder(rootFolder);
+                                                    targetFolder = myPst.RootFolder.AddSubFolder(rootFolder);
                                                 }
                                                 foreach (string level in folderlevel)
                                                 {
-                                                    newInboxFolder = inboxFolder.GetSubFolder(level);
-                                                    if (newInboxFolder == null)
+                                                    newTargetFolder = targetFolder.GetSubFolder(level);
+                                                    if (newTargetFolder == null)
                                                     {
                                                         if (level.Contains("Contact"))
                                                         {
-                                                            inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Contact");
+                                                            targetFolder = targetFolder.AddSubFolder(level, "IPF.Contact");
                                                         }
                                                         else if (level.Contains("Calendar"))
                                                         {
-                                                            inboxFolder = inboxFolder.AddSubFolder(level, "IPF.Appointment");
+                                                            targetFolder = targetFolder.AddSubFolder(level, "IPF.Appointment");
                                                         }
                                                         else
                                                         {
-                                                            inboxFolder = inboxFolder.AddSubFolder(level);
+                                                            targetFolder = targetFolder.AddSubFolder(level);
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        inboxFolder = newInboxFolder;
+                                                        targetFolder = newTargetFolder;
                                                     }
                                                 }
                                             }
@@ -700,7 +700,7 @@ namespace ZentaZa
                                     }
                                     try
                                     {
-                                        inboxFolder.AddMessage(mapiMessage);
+                                        targetFolder.AddMessage(mapiMessage);
                                     }
                                     catch
                                     {
@@ -741,7 +741,7 @@ namespace ZentaZa
                         if (folderInfo.HasSubFolders)
                         {
                             FolderInfoCollection folderInfoCollection1 = folderInfo.GetSubFolders();
-                            subsaveIntoOutlook(folderInfoCollection1, msgPath, inboxFolder, myOst, myPst, savePath, pstFileName, rootFolder);
+                            subsaveIntoOutlook(folderInfoCollection1, msgPath, targetFolder, myOst, myPst, savePath, pstFileName, rootFolder);
                         }
                     }
 
